@@ -116,13 +116,13 @@ namespace AxChartControl.Tests {
             Attach(control);
             control.Language = "DE";
             control.DesignMode = true;
-            control.EnableObjectClick = true;
+            control.EnableObjectClick = false;
             control.EnableValueChange = true;
-            control.UseGdi = true;
+            control.UseGdi = false;
             control.AutomaticRedraw = true;
             control.DragDropHandle = 42;
             control.ImageMap = "map";
-            Assert.Equal(new object[] {"DE", true, true, true, true, true, 42, "map"}, new object[] {control.Language, control.DesignMode, control.EnableObjectClick, control.EnableValueChange, control.UseGdi, control.AutomaticRedraw, control.DragDropHandle, control.ImageMap});
+            Assert.Equal(new object[] {"DE", true, false, true, false, true, 42, "map"}, new object[] {control.Language, control.DesignMode, control.EnableObjectClick, control.EnableValueChange, control.UseGdi, control.AutomaticRedraw, control.DragDropHandle, control.ImageMap});
         }
         
         [Fact]
