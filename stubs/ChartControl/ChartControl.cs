@@ -14,8 +14,6 @@ namespace SAPCHARTCONTROLLib {
         
         private bool wizardOpen;
         
-        private short wizardPage;
-        
         public object GfwData { get; set; }
         
         public object GfwDim3 { get; set; }
@@ -85,15 +83,13 @@ namespace SAPCHARTCONTROLLib {
         
         public void RaiseWizard() {
             this.wizardOpen = true;
-            this.wizardPage = 1;
         }
         
         public short PageWizard(short newPage) {
             if (!this.wizardOpen) {
                 return 0;
             }
-            this.wizardPage = newPage;
-            return this.wizardPage;
+            return newPage;
         }
         
         public void FinishWizard() {
