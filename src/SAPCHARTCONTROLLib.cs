@@ -308,7 +308,7 @@ namespace AxSAPCHARTCONTROLLib {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Image", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Converts the component's IPicture into a managed Image for the caller.
-                return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.Image)));
+                return System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.Image);
             }
             set {
                 if ((this.ocx == null)) {
