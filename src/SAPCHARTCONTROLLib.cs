@@ -517,8 +517,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetProperty(@object, name);
-            return ret;
+            return this.ocx.GetProperty(@object, name);
         }
         
         /// <summary>
@@ -551,8 +550,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.PageWizard(newPage);
-            return ret;
+            return this.ocx.PageWizard(newPage);
         }
         
         public virtual void FinishWizard() {
@@ -582,8 +580,7 @@ namespace AxSAPCHARTCONTROLLib {
             // Exceptions from the component arrive wrapped in TargetInvocationException, not
             // thrown directly as they are in the two-argument overload. The cast to bool throws if
             // the call returns null.
-            bool ret = ((bool)(mi.Invoke(this.ocx, paramsArray)));
-            return ret;
+            return ((bool)(mi.Invoke(this.ocx, paramsArray)));
         }
         
         /// <summary>
@@ -594,8 +591,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetData(data, iswidechar);
-            return ret;
+            return this.ocx.SetData(data, iswidechar);
         }
         
         /// <summary>
@@ -611,8 +607,7 @@ namespace AxSAPCHARTCONTROLLib {
                     System.Reflection.Missing.Value};
             System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
             System.Reflection.MethodInfo mi = t.GetMethod("GetData");
-            object ret = mi.Invoke(this.ocx, paramsArray);
-            return ret;
+            return mi.Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -623,8 +618,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetData(encoding, asbytearray);
-            return ret;
+            return this.ocx.GetData(encoding, asbytearray);
         }
         
         /// <summary>
@@ -642,16 +636,14 @@ namespace AxSAPCHARTCONTROLLib {
                     System.Reflection.Missing.Value};
             System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
             System.Reflection.MethodInfo mi = t.GetMethod("SetCustomizing");
-            bool ret = ((bool)(mi.Invoke(this.ocx, paramsArray)));
-            return ret;
+            return ((bool)(mi.Invoke(this.ocx, paramsArray)));
         }
         
         public virtual bool SetCustomizing(object custom, object reset, object iswidechar) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCustomizing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetCustomizing(custom, reset, iswidechar);
-            return ret;
+            return this.ocx.SetCustomizing(custom, reset, iswidechar);
         }
         
         /// <summary>
@@ -668,16 +660,14 @@ namespace AxSAPCHARTCONTROLLib {
                     System.Reflection.Missing.Value};
             System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
             System.Reflection.MethodInfo mi = t.GetMethod("GetCustomizing");
-            object ret = mi.Invoke(this.ocx, paramsArray);
-            return ret;
+            return mi.Invoke(this.ocx, paramsArray);
         }
         
         public virtual object GetCustomizing(object delta, object encoding, object asbytearray) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCustomizing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetCustomizing(delta, encoding, asbytearray);
-            return ret;
+            return this.ocx.GetCustomizing(delta, encoding, asbytearray);
         }
         
         /// <summary>
@@ -688,8 +678,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetErrors", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.GetErrors();
-            return ret;
+            return this.ocx.GetErrors();
         }
         
         /// <summary>
@@ -734,8 +723,7 @@ namespace AxSAPCHARTCONTROLLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCurrentCustomizingAsTemplate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AddCurrentCustomizingAsTemplate(folder, name, tooltip);
-            return ret;
+            return this.ocx.AddCurrentCustomizingAsTemplate(folder, name, tooltip);
         }
         
         public virtual void AboutBox() {
