@@ -575,8 +575,7 @@ namespace AxSAPCHARTCONTROLLib {
                     System.Reflection.Missing.Value};
             // Type.GetMethod by name alone works only while the interface has a single SetData. A
             // second overload would make it throw AmbiguousMatchException.
-            System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
-            System.Reflection.MethodInfo mi = t.GetMethod("SetData");
+            System.Reflection.MethodInfo mi = typeof(SAPCHARTCONTROLLib._DChartControl).GetMethod("SetData");
             // Exceptions from the component arrive wrapped in TargetInvocationException, not
             // thrown directly as they are in the two-argument overload. The cast to bool throws if
             // the call returns null.
@@ -605,8 +604,7 @@ namespace AxSAPCHARTCONTROLLib {
             object[] paramsArray = new object[] {
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
-            System.Reflection.MethodInfo mi = t.GetMethod("GetData");
+            System.Reflection.MethodInfo mi = typeof(SAPCHARTCONTROLLib._DChartControl).GetMethod("GetData");
             return mi.Invoke(this.ocx, paramsArray);
         }
         
@@ -634,8 +632,7 @@ namespace AxSAPCHARTCONTROLLib {
                     custom,
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
-            System.Reflection.MethodInfo mi = t.GetMethod("SetCustomizing");
+            System.Reflection.MethodInfo mi = typeof(SAPCHARTCONTROLLib._DChartControl).GetMethod("SetCustomizing");
             return ((bool)(mi.Invoke(this.ocx, paramsArray)));
         }
         
@@ -658,8 +655,7 @@ namespace AxSAPCHARTCONTROLLib {
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value};
-            System.Type t = typeof(SAPCHARTCONTROLLib._DChartControl);
-            System.Reflection.MethodInfo mi = t.GetMethod("GetCustomizing");
+            System.Reflection.MethodInfo mi = typeof(SAPCHARTCONTROLLib._DChartControl).GetMethod("GetCustomizing");
             return mi.Invoke(this.ocx, paramsArray);
         }
         
