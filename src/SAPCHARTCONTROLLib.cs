@@ -841,23 +841,19 @@ namespace AxSAPCHARTCONTROLLib {
         /// this sink.
         /// </summary>
         public virtual void MouseDown(short button, short shift, int x, int y) {
-            _DChartControlEvents_MouseDownEvent e = new _DChartControlEvents_MouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(parent, e);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DChartControlEvents_MouseDownEvent(button, shift, x, y));
         }
         
         public virtual void MouseMove(short button, short shift, int x, int y) {
-            _DChartControlEvents_MouseMoveEvent e = new _DChartControlEvents_MouseMoveEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseMoveEvent(parent, e);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, new _DChartControlEvents_MouseMoveEvent(button, shift, x, y));
         }
         
         public virtual void MouseUp(short button, short shift, int x, int y) {
-            _DChartControlEvents_MouseUpEvent e = new _DChartControlEvents_MouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(parent, e);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new _DChartControlEvents_MouseUpEvent(button, shift, x, y));
         }
         
         public virtual void ObjectClick(string @object, short series, short point) {
-            _DChartControlEvents_ObjectClickEvent e = new _DChartControlEvents_ObjectClickEvent(@object, series, point);
-            this.parent.RaiseOnObjectClick(parent, e);
+            this.parent.RaiseOnObjectClick(this.parent, new _DChartControlEvents_ObjectClickEvent(@object, series, point));
         }
         
         /// <summary>
@@ -865,18 +861,15 @@ namespace AxSAPCHARTCONTROLLib {
         /// Subscribers should check it before using value.
         /// </summary>
         public virtual void ValueChange(string @object, short series, short point, int valueValid, double value) {
-            _DChartControlEvents_ValueChangeEvent e = new _DChartControlEvents_ValueChangeEvent(@object, series, point, valueValid, value);
-            this.parent.RaiseOnValueChange(parent, e);
+            this.parent.RaiseOnValueChange(this.parent, new _DChartControlEvents_ValueChangeEvent(@object, series, point, valueValid, value));
         }
         
         public virtual void PropertyChange(string @object, string name, string value) {
-            _DChartControlEvents_PropertyChangeEvent e = new _DChartControlEvents_PropertyChangeEvent(@object, name, value);
-            this.parent.RaiseOnPropertyChange(parent, e);
+            this.parent.RaiseOnPropertyChange(this.parent, new _DChartControlEvents_PropertyChangeEvent(@object, name, value));
         }
         
         public virtual void ContextMenu(string @object, short series, short point) {
-            _DChartControlEvents_ContextMenuEvent e = new _DChartControlEvents_ContextMenuEvent(@object, series, point);
-            this.parent.RaiseOnContextMenuEvent(parent, e);
+            this.parent.RaiseOnContextMenuEvent(this.parent, new _DChartControlEvents_ContextMenuEvent(@object, series, point));
         }
     }
 }
