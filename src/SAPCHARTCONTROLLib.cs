@@ -212,7 +212,7 @@ namespace AxSAPCHARTCONTROLLib {
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public virtual bool DesignMode {
+        public new virtual bool DesignMode {
             get {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DesignMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
